@@ -236,20 +236,6 @@ namespace Google.Play.Games.Service.PcGameLibrary.Api {
   }
   #region Enums
   /// <summary>
-  /// The numeric values are the wire encoding, so an existing number must never be renumbered or
-  /// reused. Zero is the default, and it is what a reader sees when the field was never set.
-  /// </summary>
-  public enum InstallGameSuccessReason {
-    /// <summary>
-    /// Reported when no success reason was recorded, since zero is also the value of an unset
-    /// field.
-    /// </summary>
-    [pbr::OriginalName("INSTALL_GAME_SUCCESS_REASON_UNKNOWN")] Unknown = 0,
-    [pbr::OriginalName("INSTALL_GAME_SUCCESS_REASON_NEW_INSTALL_SUCCEEDED")] NewInstallSucceeded = 1,
-    [pbr::OriginalName("INSTALL_GAME_SUCCESS_REASON_EXISTING_INSTALL_FOUND")] ExistingInstallFound = 2,
-  }
-
-  /// <summary>
   /// A value received from a newer sender that has no member here is still kept as its integer
   /// value, so code that switches on this enum needs a default branch.
   /// </summary>
@@ -271,59 +257,6 @@ namespace Google.Play.Games.Service.PcGameLibrary.Api {
     [pbr::OriginalName("INSTALL_GAME_FAILURE_REASON_NO_PMI_INFO_ON_WPK_DELIVERY")] NoPmiInfoOnWpkDelivery = 11,
     [pbr::OriginalName("INSTALL_GAME_FAILURE_REASON_WPK_DELIVERY_RPC_ERROR")] WpkDeliveryRpcError = 12,
     [pbr::OriginalName("INSTALL_GAME_FAILURE_REASON_WPK_DELIVERY_SERVER_ERROR")] WpkDeliveryServerError = 13,
-  }
-
-  /// <summary>
-  /// The numbering is independent of the other failure enums, so the same integer means a different
-  /// reason in each of them. Convert between them by member, never by casting the number.
-  /// </summary>
-  public enum UninstallGameFailureReason {
-    [pbr::OriginalName("UNINSTALL_GAME_FAILURE_REASON_UNKNOWN")] Unknown = 0,
-    [pbr::OriginalName("UNINSTALL_GAME_FAILURE_REASON_COMMAND_FAILED")] CommandFailed = 1,
-    [pbr::OriginalName("UNINSTALL_GAME_FAILURE_REASON_SESSION_RUNNING")] SessionRunning = 2,
-  }
-
-  /// <summary>
-  /// The same numbers on the install failure enum name different causes. For example, 7 is
-  /// ExceptionError here but ScopeFailedToCreate on InstallGameFailureReason.
-  /// </summary>
-  public enum UpdateGameFailureReason {
-    [pbr::OriginalName("UPDATE_GAME_FAILURE_REASON_UNKNOWN")] Unknown = 0,
-    [pbr::OriginalName("UPDATE_GAME_FAILURE_REASON_DOWNLOAD_COMMAND_FAILED")] DownloadCommandFailed = 1,
-    [pbr::OriginalName("UPDATE_GAME_FAILURE_REASON_INSTALL_COMMAND_FAILED")] InstallCommandFailed = 2,
-    [pbr::OriginalName("UPDATE_GAME_FAILURE_REASON_GAMEPLAY_SESSION_RUNNING")] GameplaySessionRunning = 3,
-    [pbr::OriginalName("UPDATE_GAME_FAILURE_REASON_STATE_UNHEALTHY")] StateUnhealthy = 4,
-    [pbr::OriginalName("UPDATE_GAME_FAILURE_REASON_WPK_DELIVERY_FAILED")] WpkDeliveryFailed = 5,
-    [pbr::OriginalName("UPDATE_GAME_FAILURE_REASON_WPK_DELIVERY_INFO_INVALID")] WpkDeliveryInfoInvalid = 6,
-    [pbr::OriginalName("UPDATE_GAME_FAILURE_REASON_EXCEPTION_ERROR")] ExceptionError = 7,
-    [pbr::OriginalName("UPDATE_GAME_FAILURE_REASON_UNSUPPORTED_GAME")] UnsupportedGame = 8,
-    [pbr::OriginalName("UPDATE_GAME_FAILURE_REASON_WPK_DELIVERY_RPC_ERROR")] WpkDeliveryRpcError = 9,
-    [pbr::OriginalName("UPDATE_GAME_FAILURE_REASON_WPK_DELIVERY_SERVER_ERROR")] WpkDeliveryServerError = 10,
-    /// <summary>
-    /// Listed as a failure of the update request even though the installed game may be in a working
-    /// state.
-    /// </summary>
-    [pbr::OriginalName("UPDATE_GAME_FAILURE_REASON_SAME_VERSION_INSTALLED")] SameVersionInstalled = 11,
-  }
-
-  /// <summary>
-  /// Members keep the full prefix from the schema name. Callers refer to them with that prefix, for
-  /// example ReasonForFullDownloadAttempt.ReasonForFullDownloadAttemptPatchNotAvailable.
-  /// </summary>
-  public enum ReasonForFullDownloadAttempt {
-    /// <summary>
-    /// Zero is the value when no reason was recorded for falling back to a full download.
-    /// </summary>
-    [pbr::OriginalName("REASON_FOR_FULL_DOWNLOAD_ATTEMPT_UNKNOWN")] ReasonForFullDownloadAttemptUnknown = 0,
-    [pbr::OriginalName("REASON_FOR_FULL_DOWNLOAD_ATTEMPT_PATCH_NOT_AVAILABLE")] ReasonForFullDownloadAttemptPatchNotAvailable = 1,
-    [pbr::OriginalName("REASON_FOR_FULL_DOWNLOAD_ATTEMPT_PATCH_RETRIABLE_FAILURE_LIMIT_REACHED")] ReasonForFullDownloadAttemptPatchRetriableFailureLimitReached = 2,
-    [pbr::OriginalName("REASON_FOR_FULL_DOWNLOAD_ATTEMPT_PATCH_NON_RETRIABLE_FAILURE")] ReasonForFullDownloadAttemptPatchNonRetriableFailure = 3,
-    [pbr::OriginalName("REASON_FOR_FULL_DOWNLOAD_ATTEMPT_PATCH_INSTALL_FAILURE")] ReasonForFullDownloadAttemptPatchInstallFailure = 4,
-    /// <summary>
-    /// The OriginalName attribute gives the schema spelling that JSON and text formatting emit and
-    /// accept. Changing it breaks round-tripping of data that was already stored.
-    /// </summary>
-    [pbr::OriginalName("REASON_FOR_FULL_DOWNLOAD_ATTEMPT_FULL_DOWNLOAD_RESUMED")] ReasonForFullDownloadAttemptFullDownloadResumed = 5,
   }
 
   #endregion
