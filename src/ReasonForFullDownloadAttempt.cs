@@ -1,14 +1,12 @@
 #pragma warning disable 1591, 0612, 3021, 8981
 #region Designer generated code
 
-using System.Linq;
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-#region Messages
 namespace Google.Play.Games.Service.PcGameLibrary.Api {
-  #region Messages
+  #region Enums
   /// <summary>
   /// The game reasons that we currently send Full Download instead of Delta Patches.
   /// </summary>
@@ -43,5 +41,4 @@ namespace Google.Play.Games.Service.PcGameLibrary.Api {
 
 }
 
-#endregion Messages
 #endregion Designer generated code
