@@ -175,6 +175,6 @@ public class JobTests {
     Assert.Same(PcGameUninstalledReason.Instance, PcGameUninstalledReason.Instance);
     Assert.Same(PpmProcessStartFailureReason.Instance, PpmProcessStartFailureReason.Instance);
     Assert.IsType<PcGameUninstalledNotEntitledReason>(PcGameUninstalledNotEntitledReason.Instance);
-    Assert.NotSame(PcGameUninstalledReason.Instance, (object) PpmProcessStartFailureReason.Instance);
+    Assert.NotSame(PcGameUninstalledReason.Instance, PpmProcessStartFailureReason.Instance);
   }
 }
